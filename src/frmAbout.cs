@@ -133,8 +133,9 @@ namespace AutoLab
 		{
 			if (assplash)
 			{
-				// This blocks the UI thread for 2 seconds. The form has already painted because
-				// Shown fires after the first display, and no input is processed during the wait.
+				// This blocks the UI thread for 2 seconds, so the form is painted first; no input is
+				// processed during the wait.
+				Application.DoEvents();
 				Thread.Sleep(2000);
 				this.Close();
 			}
