@@ -34,8 +34,8 @@ namespace AutoLab
                 foreach (Macchina m in rc.Macchine)
                 {
                     XmlElement macchinaxml = xmldoc.CreateElement("macchina");
-                    // ToString and the later Parse both use the current culture. A file reloads as
-                    // written only when the decimal separator is the same when saving and loading.
+                    // ToString and the later Parse both use the current culture, the Italian one that
+                    // Program.Main sets, so a file reloads as written on every machine.
                     macchinaxml.SetAttribute("lambda", m.Lambda.ToString());
                     macchinaxml.SetAttribute("mu", m.Mu.ToString());
                     macchinaxml.SetAttribute("s", m.S.ToString());

@@ -384,6 +384,9 @@ namespace AutoLab
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // L'interfaccia è italiana: le caselle numeriche e i file .autolab usano la virgola
+            // come separatore decimale su ogni macchina.
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("it-IT");
             // ShowDialog is modal, so the main form opens only after the about dialog closes.
             frmAbout f = new frmAbout(true);
             f.ShowDialog();

@@ -217,7 +217,7 @@ namespace AutoLab
 			}
 			else
 			{
-				res = (double)1 / Utils.Fattoriale(m.S) * Math.Pow(m.S, nj - m.S);
+				res = (double)1 / (Utils.Fattoriale(m.S) * Math.Pow(m.S, nj - m.S));
 			}
 			res *= Math.Pow(m.LambdaEff / m.Mu, nj);
 			// The product form is already normalised per machine by each machine's P0, so no

@@ -268,7 +268,7 @@ namespace AutoLab
 			{
 				// For more customers than servers: 1/(S!·S^(n−S)) multiplied by the load factor
 				// raised to the power n.
-				res = (double)1 / Utils.Fattoriale(m.S) * Math.Pow(m.S, nj - m.S);
+				res = (double)1 / (Utils.Fattoriale(m.S) * Math.Pow(m.S, nj - m.S));
 			}
 			res *= Math.Pow(m.VisitCount / m.Mu, nj);
 			return res;

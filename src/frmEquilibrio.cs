@@ -92,8 +92,9 @@ namespace AutoLab
             // Jobs leaving the network from machine j: the source state has one more job at j.
             for (int j = 0; j < this.rete.NumeroMacchine; j++)
             {
-                // This is the number of busy servers, min(S, n). For example, S=2 and n=5 gives 2.
-                int mjris = this.min(this.rete.getMacchina(j + 1).S, Stato[j]);
+                // This is the number of busy servers in the source state, min(S, n+1). For example,
+                // S=2 and n=1 gives 2.
+                int mjris = this.min(this.rete.getMacchina(j + 1).S, this.Njk(Stato, j + 1, 0)[j]);
                 double pj0 = this.Pj0(j);
                 if (mjris > 0 && pj0 > 0)
                 {
@@ -113,7 +114,7 @@ namespace AutoLab
                 {
                     if (Stato[k] >= 1)
                     {
-                        int mjris = this.min(this.rete.getMacchina(j + 1).S, Stato[j]);
+                        int mjris = this.min(this.rete.getMacchina(j + 1).S, this.Njk(Stato, j + 1, k + 1)[j]);
                         double pjk = pij[j,k];
                         if (mjris > 0 && pjk > 0)
                         {

@@ -84,7 +84,7 @@ namespace AutoLab
             {
                 
                 // The relative external arrival rate entered for machine i+1.
-                b[i] = Double.Parse(pars[i].Text.Trim());
+                b[i] = Double.Parse(pars[i].Text.Trim().Replace('.', ','));
 
                 for (int j = 0; j < A.GetLength(1); j++)
                 {
@@ -112,7 +112,7 @@ namespace AutoLab
         {
             double lambdaMax = calcolaLambdaMax();
             // Target use level as 1/prod of maximum capacity, e.g. 2 means half.
-            double prod = Double.Parse(txtProd.Text);
+            double prod = Double.Parse(txtProd.Text.Replace('.', ','));
 
             lblLambdaMax.Text = lambdaMax.ToString();
 
@@ -121,7 +121,7 @@ namespace AutoLab
             {
                 // Scales the relative values so the bottleneck runs at 1/prod of capacity; e.g.
                 // lambdaMax 3, prod 2, relative value 4 gives 6.
-                lambdaris[i] = lambdaMax / prod * Double.Parse(pars[i].Text.Trim());
+                lambdaris[i] = lambdaMax / prod * Double.Parse(pars[i].Text.Trim().Replace('.', ','));
             }
 
             showRisultati();

@@ -138,9 +138,8 @@ namespace AutoLab
                     return;
             }
 
-            // Every '.' becomes ',' before parsing, so "0.5" and "0,5" both read as one half only
-            // when the current culture uses ',' as its decimal separator. Under a culture that
-            // uses '.', "0.5" turns into "0,5" and the comma is taken as a group separator.
+            // Every '.' becomes ',' before parsing, so "0.5" and "0,5" both read as one half under
+            // the Italian culture that Program.Main sets.
             double lambda = double.Parse(txtNewLambda.Text.Replace('.', ','));
             double mu = double.Parse(txtNewMu.Text.Replace('.', ','));
             
@@ -251,8 +250,8 @@ namespace AutoLab
                                 "Conversione del tipo di rete", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
             {
                 // NuovaRete ends with refreshDisplay, and the locked display skips that call
-                // during the conversion. The lock is released here with no further refresh, so the
-                // view keeps whatever NuovaRete drew through reimpostaVariabili.
+                // during the conversion. Once the lock is released, one refresh shows the new
+                // network.
                 lockDisplay = true;
                 
                 // The current network is handed as the base, so the new open or closed network is
@@ -260,6 +259,7 @@ namespace AutoLab
                 NuovaRete(newTipo, rete);
 
                 lockDisplay = false;
+                refreshDisplay();
             }
         }
 
