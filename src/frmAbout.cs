@@ -133,8 +133,8 @@ namespace AutoLab
 		{
 			if (assplash)
 			{
-				// This blocks the UI thread for 2 seconds, so the form is painted first; no input is
-				// processed during the wait.
+				// DoEvents lets the form paint before the UI thread is blocked for 2 seconds; no input
+				// is processed during the wait.
 				Application.DoEvents();
 				Thread.Sleep(2000);
 				this.Close();
