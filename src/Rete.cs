@@ -163,6 +163,19 @@ namespace AutoLab
                 // Derived updates still run inside aggiorna, but the GUI refresh is skipped for
                 // this call.
                 dontrefresh = true;
+                // The reference machine of a closed network stays on its machine; if it is the one
+                // removed, machine 1 becomes the reference, as in a new closed network.
+                // Updates are held off here, aggiorna below recomputes once.
+                if (this.tiporete == TipoRete.Chiusa)
+                {
+                    ReteChiusa rc = (ReteChiusa)this;
+                    this.disableUpdate(true);
+                    if (rc.Riferimento == mindex)
+                        rc.Riferimento = 1;
+                    else if (rc.Riferimento > mindex)
+                        rc.Riferimento--;
+                    this.disableUpdate(false);
+                }
                 this.aggiorna();
                 dontrefresh = false;
             }

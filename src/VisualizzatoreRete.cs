@@ -404,9 +404,9 @@ namespace AutoLab
             }
             else if(addingLink && newLinkStart >= 0) // Se voglio aggiungere collegamenti devo disegnare una linea dinamica da sorgente a mouse
             {
-                // Mouse coordinates are relative to the label that captured the press; adding its
-                // position turns them into control coordinates.
-                newLinkTempEnd = new System.Drawing.Point(e.X + temp.Left, e.Y + temp.Top);
+                // The pointer's position in control coordinates; e is relative to the label that
+                // captured the press, and under Mono it is wrong left of or above that label.
+                newLinkTempEnd = this.PointToClient(Control.MousePosition);
                 drawLinks();
             }            
         }
@@ -418,15 +418,12 @@ namespace AutoLab
             // Se voglio aggiungere collegamenti
             if (addingLink)
             {
-                int x, y;
-                Label temp = (Label)sender;
-
                 // The label pressed keeps the mouse capture, so the release arrives here even over
-                // another label; convert to control coordinates to find which one.
-                x = temp.Left + e.X;
-                y = temp.Top + e.Y;
+                // another label; the pointer's position in control coordinates tells which one,
+                // since e, relative to the pressed label, is wrong under Mono left of or above it.
+                Point p = this.PointToClient(Control.MousePosition);
 
-                endAddingLink(x, y);
+                endAddingLink(p.X, p.Y);
             }
         }
 

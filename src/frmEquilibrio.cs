@@ -107,12 +107,13 @@ namespace AutoLab
             }
 
             // Transfers from j to k: the source state has one more job at j and one fewer at k.
-            // The k term is only added when Stato[k] >= 1.
+            // The k term is only added when Stato[k] >= 1. A transfer from j back to j starts
+            // from Stato itself, so it is left out, as on the outflow side.
             for (int j = 0; j < this.rete.NumeroMacchine; j++)
             {
                 for (int k = 0; k < this.rete.NumeroMacchine; k++)
                 {
-                    if (Stato[k] >= 1)
+                    if (Stato[k] >= 1 && k != j)
                     {
                         int mjris = this.min(this.rete.getMacchina(j + 1).S, this.Njk(Stato, j + 1, k + 1)[j]);
                         double pjk = pij[j,k];

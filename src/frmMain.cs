@@ -538,13 +538,14 @@ namespace AutoLab
                     "Eliminazione macchina", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     // The on-screen index is turned into the one-based position used by
-                    // removeMacchina. Only the two info panels are refreshed afterwards, not the
-                    // whole display.
+                    // removeMacchina. The two info panels and the closed-network box, whose
+                    // reference list must lose the machine, are refreshed afterwards.
                     rete.removeMacchina(VisualRete.SelectedIndex + 1);
                     VisualRete.RedrawView();
 
                     showInfoSist();
                     showInfoMacchinaSel();
+                    abilitaParamSist();
                 }
             }
         }

@@ -27,6 +27,18 @@ namespace AutoLab.Tests
 
                 Assert.Equal("λB·P(0, 0)   +   0,5·μA·P(1, 1)   +   2·μB·P(0, 2)   +   0,5·μA·P(1, 0)", entrata.Text);
             }
+
+            // Una macchina che rimanda i job a sé stessa: il ciclo non porta nello stato.
+            ReteAperta ciclo = new ReteAperta();
+            ciclo.addMacchina(new MMs(1, 3, 1));
+            ciclo.addLink(1, 1, 0.5);
+            using (frmEquilibrio f = new frmEquilibrio(ciclo))
+            {
+                f.calcolaEquilibrio(new[] { 1 });
+
+                Assert.Equal("(λ1   +   0,5·μ1) · P(1)", ((Label)Reti.Campo(f, "lblUscita")).Text);
+                Assert.Equal("λ1·P(0)   +   0,5·μ1·P(2)", ((Label)Reti.Campo(f, "lblEntrata")).Text);
+            }
         }
 
         [Fact]

@@ -62,6 +62,40 @@ namespace AutoLab.Tests
         }
 
         [Fact]
+        public void EliminaMacchina_LaStazioneDiRiferimentoRestaSullaSuaMacchina()
+        {
+            // CPU μ=2, D1 μ=1, D2 μ=1 S=2; CPU→D1 e CPU→D2 0,5, ritorno alla CPU 1, N=2.
+            Func<int, ReteChiusa> rete = riferimento =>
+            {
+                ReteChiusa r = new ReteChiusa();
+                r.addMacchina(new MMs(0, 2, 1));
+                r.addMacchina(new MMs(0, 1, 1));
+                r.addMacchina(new MMs(0, 1, 2));
+                r.addLink(1, 2, 0.5);
+                r.addLink(1, 3, 0.5);
+                r.addLink(2, 1, 1);
+                r.addLink(3, 1, 1);
+                r.N = 2;
+                r.Riferimento = riferimento;
+                return r;
+            };
+
+            ReteChiusa senzaRiferimento = rete(3);
+            senzaRiferimento.removeMacchina(3);
+
+            Assert.Equal(1, senzaRiferimento.Riferimento);
+            Assert.Equal(1, senzaRiferimento.getMacchina(1).VisitCount, 10);
+            Assert.Equal(0.5, senzaRiferimento.getMacchina(2).VisitCount, 10);
+            Assert.Equal(4.0 / 3, senzaRiferimento.Xr, 10);
+
+            ReteChiusa senzaPrima = rete(2);
+            senzaPrima.removeMacchina(1);
+
+            Assert.Equal(new[] { "2", "3" }, senzaPrima.OrdineMacchine);
+            Assert.Equal(1, senzaPrima.Riferimento);
+        }
+
+        [Fact]
         public void Conversione_ApertaInChiusaEViceversa()
         {
             ReteAperta aperta = Reti.Aperta();
