@@ -66,8 +66,15 @@ namespace AutoLab
                 // FileMode.Create overwrites any existing file.
                 FileStream fsout = new FileStream(filename,
                     FileMode.Create, FileAccess.Write, FileShare.ReadWrite);
-                xmldoc.Save(fsout);
-                fsout.Close();
+                // The stream is closed even when the save fails partway.
+                try
+                {
+                    xmldoc.Save(fsout);
+                }
+                finally
+                {
+                    fsout.Close();
+                }
             }
             catch (Exception e)
             {
@@ -94,6 +101,13 @@ namespace AutoLab
                 // After this message DocumentElement is null. The next block then shows the
                 // invalid-file message and returns null.
                 MessageBox.Show("Impossibile trovare il file:\n" + filename);
+            }
+            catch (Exception)
+            {
+                // A file that is not well-formed XML, or that cannot be read, is not a valid
+                // network; a partly loaded document is not used.
+                MessageBox.Show("Il file selezionato non rappresenta una rete valida.");
+                return null;
             }
 
             XmlElement retexml;

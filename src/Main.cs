@@ -277,8 +277,9 @@ namespace AutoLab
             }
 
             
-            // With two rows, clearing the first column already leaves echelon form.
-            if (rows == 2)
+            // With one or two rows, or a single column, clearing the first column already leaves
+            // echelon form, and there is no block left to recurse on.
+            if (rows <= 2 || cols == 1)
                 return; //Siamo alla fine, posso uscire
 
             // Ricorsione al termine della colonna precedente

@@ -161,7 +161,8 @@ namespace AutoLab
                 this.removePij(mindex);
                 
                 // Derived updates still run inside aggiorna, but the GUI refresh is skipped for
-                // this call.
+                // this call; the caller's setting is restored afterwards.
+                bool dr = dontrefresh;
                 dontrefresh = true;
                 // The reference machine of a closed network stays on its machine; if it is the one
                 // removed, machine 1 becomes the reference, as in a new closed network.
@@ -177,7 +178,7 @@ namespace AutoLab
                     this.disableUpdate(false);
                 }
                 this.aggiorna();
-                dontrefresh = false;
+                dontrefresh = dr;
             }
         }
 

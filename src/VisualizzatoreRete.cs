@@ -119,7 +119,9 @@ namespace AutoLab
         {
             // Paints straight onto the control surface; the next Paint event or drawLinks call
             // overwrites it.
-            this.CreateGraphics().Clear(Color.Beige);
+            Graphics g = this.CreateGraphics();
+            g.Clear(Color.Beige);
+            g.Dispose();
             reimpostaVariabili();
         }
         #endregion
@@ -234,14 +236,15 @@ namespace AutoLab
             // Setto altissima qualità per le linee
             g.SmoothingMode = SmoothingMode.AntiAlias;
 
+            AdjustableArrowCap freccia = new AdjustableArrowCap(4, 4);
             p = new Pen(Color.Gray, 2.0f);
-            p.CustomEndCap = new AdjustableArrowCap(4, 4);
+            p.CustomEndCap = freccia;
             pGreen = new Pen(Color.LightGreen, 2.0f);
             // The arrow sits on the start of the green line, which is drawn from the node outward,
             // so it points into the node.
-            pGreen.CustomStartCap = p.CustomEndCap;
+            pGreen.CustomStartCap = freccia;
             pRed = new Pen(Color.IndianRed, 2.0f);
-            pRed.CustomEndCap = p.CustomEndCap;
+            pRed.CustomEndCap = freccia;
 
             // Pulisco il pannello per ridisegnare i collegamenti
             g.Clear(Color.Beige);
@@ -345,6 +348,17 @@ namespace AutoLab
             Graphics gO = this.CreateGraphics();
             gO.Clear(Color.Beige);
             gO.DrawImage(buffer, 0, 0);
+
+            // Drawing handles are released at once, since this runs on every mouse move while
+            // dragging or linking.
+            gO.Dispose();
+            g.Dispose();
+            buffer.Dispose();
+            p.Dispose();
+            pGreen.Dispose();
+            pRed.Dispose();
+            freccia.Dispose();
+            f.Dispose();
         }
         #endregion
 
@@ -445,6 +459,7 @@ namespace AutoLab
                 // Dots become commas before parsing, so this expects a culture using comma as the
                 // decimal separator.
                 double prob = Double.Parse(f.Valore.Replace('.', ','));
+                f.Dispose();
 
                 // The probability is clamped to [0, 1]; e.g. 1.4 is stored as 1.
                 if (prob > 1)

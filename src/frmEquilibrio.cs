@@ -27,8 +27,9 @@ namespace AutoLab
         private void cmdCalcola_Click(object sender, EventArgs e)
         {
             string[] userstato = txtStato.Text.Split(',');
-            // Empty pieces come from leading, trailing or doubled commas, for example "1,,2".
-            if(userstato.Any(s => s == ""))
+            // Every piece must be a whole number. Empty or blank pieces come from leading,
+            // trailing or doubled commas, for example "1,,2" or "1, ".
+            if(userstato.Any(s => !int.TryParse(s, out _)))
             {
                 MessageBox.Show("'"+txtStato.Text+"' non rappresenta uno stato valido.",
                     "Stato non valido", MessageBoxButtons.OK, MessageBoxIcon.Hand);

@@ -301,39 +301,45 @@ namespace AutoLab
                 modifingMacchinaSel = true;
                 // Both flags stay raised until every field is written, so any refresh raised
                 // through the DisplayMethod delegate between assignments is skipped. The single
-                // refreshDisplay at the end then shows the final state. Each early return has to
-                // lower both flags, or the display stays frozen for good.
+                // refreshDisplay at the end then shows the final state. Both flags are lowered on
+                // every way out, a field that does not parse included, or the display would stay
+                // frozen for good.
                 lockDisplay = true;
-                Macchina m = rete.getMacchina(VisualRete.SelectedIndex + 1);
-                if (m.Name != txtSetNome.Text)
-                    m.Name = txtSetNome.Text;
-                // A property is assigned only when its value differs, so unchanged fields do not
-                // call their setters.
-                if (m.Lambda != double.Parse(txtSetLambda.Text.Replace('.', ',')))
-                    m.Lambda = double.Parse(txtSetLambda.Text.Replace('.', ','));
-                if (m.Mu != double.Parse(txtSetMu.Text.Replace('.', ',')))
-                    m.Mu = double.Parse(txtSetMu.Text.Replace('.', ','));
-                int s = int.Parse(txtSetS.Text);
-                if (m.S != s) {
-                    // The warning is shown only when the server count actually changes. For
-                    // example, 12 asks for confirmation, while 12 left as it is asks nothing.
-                    // Answering No leaves name, lambda and mu already applied but keeps the old S.
-                    if (s <= 0 || s > 10) {
-                        if (MessageBox.Show("Oltre i 10 serventi si suppongono serventi infiniti. Continuare?",
-                            "Aggiunta nuova macchina", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.No)
-                        {
-                            modifingMacchinaSel = false;
-                            lockDisplay = false;
-                            return;
+                try
+                {
+                    Macchina m = rete.getMacchina(VisualRete.SelectedIndex + 1);
+                    if (m.Name != txtSetNome.Text)
+                        m.Name = txtSetNome.Text;
+                    // A property is assigned only when its value differs, so unchanged fields do not
+                    // call their setters.
+                    if (m.Lambda != double.Parse(txtSetLambda.Text.Replace('.', ',')))
+                        m.Lambda = double.Parse(txtSetLambda.Text.Replace('.', ','));
+                    if (m.Mu != double.Parse(txtSetMu.Text.Replace('.', ',')))
+                        m.Mu = double.Parse(txtSetMu.Text.Replace('.', ','));
+                    int s = int.Parse(txtSetS.Text);
+                    if (m.S != s) {
+                        // The warning is shown only when the server count actually changes. For
+                        // example, 12 asks for confirmation, while 12 left as it is asks nothing.
+                        // Answering No leaves name, lambda and mu already applied but keeps the old S.
+                        if (s <= 0 || s > 10) {
+                            if (MessageBox.Show("Oltre i 10 serventi si suppongono serventi infiniti. Continuare?",
+                                "Aggiunta nuova macchina", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.No)
+                            {
+                                modifingMacchinaSel = false;
+                                lockDisplay = false;
+                                return;
+                            }
+                            m.S = int.Parse(txtSetS.Text);
                         }
-                        m.S = int.Parse(txtSetS.Text);
+                        else
+                            m.S = int.Parse(txtSetS.Text);
                     }
-                    else
-                        m.S = int.Parse(txtSetS.Text);
                 }
-
-                modifingMacchinaSel = false;
-                lockDisplay = false;
+                finally
+                {
+                    modifingMacchinaSel = false;
+                    lockDisplay = false;
+                }
                 refreshDisplay();
             }
         }
@@ -402,10 +408,9 @@ namespace AutoLab
         /// </summary>
         private void cmdExport_Click(object sender, EventArgs e)
         {
-            saveFileDialog1.ShowDialog();
+            // A cancelled dialog keeps the FileName chosen the time before, so only OK writes.
+            if (saveFileDialog1.ShowDialog() != DialogResult.OK) return;
             string path = saveFileDialog1.FileName;
-            // When the dialog is cancelled, FileName stays empty, so an empty path means there is
-            // nothing to write.
             if (path == "") return;
 
             IOManager.XMLExport(rete, path);
@@ -418,7 +423,8 @@ namespace AutoLab
         {
             if (rete.NumeroMacchine == 0 || MessageBox.Show("La rete importata sostituirà la rete corrente.\nProseguire?", "Attenzione", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                openFileDialog1.ShowDialog();
+                // A cancelled dialog keeps the FileName chosen the time before, so only OK imports.
+                if (openFileDialog1.ShowDialog() != DialogResult.OK) return;
                 string path = openFileDialog1.FileName;
                 if (path == "") return;
 
@@ -459,9 +465,9 @@ namespace AutoLab
             // The state must list exactly one count per machine, in machine order. For example,
             // "2,0,1" on a three-machine network asks for P(2,0,1).
             string[] dati = fgd.Valore.Split(',');
-            // When the dialog is closed without input, the text produces a single entry and is
-            // then checked against the machine count like any other input.
-            if (dati.GetLength(0) != rete.NumeroMacchine)
+            // When OK is pressed without input, the text produces a single empty entry. An empty
+            // entry counts no machine, so it gets the same message as a wrong count.
+            if (dati.GetLength(0) != rete.NumeroMacchine || dati.Any(d => d.Trim() == ""))
             {
                 MessageBox.Show("La dimensione del vettore di stato deve essere pari\nal numero delle macchine.");
                 return;

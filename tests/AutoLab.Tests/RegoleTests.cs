@@ -27,6 +27,14 @@ namespace AutoLab.Tests
             m.removeCol(1);
             Assert.Equal(new double[,] { { 1, 1 }, { 8, 7 } }, m.getInternalArrayCopy());
             Assert.Equal(-1, m.CalcolaDeterminante(), 10);
+
+            // La riduzione a gradini di una sola riga o di una sola colonna.
+            Matrice riga = new Matrice(new double[,] { { 2, 4 } });
+            riga.riduciAGradini();
+            Assert.Equal(new double[,] { { 2, 4 } }, riga.getInternalArrayCopy());
+            Matrice colonna = new Matrice(new double[,] { { 0 }, { 2 }, { 4 } });
+            colonna.riduciAGradini();
+            Assert.Equal(new double[,] { { 2 }, { 0 }, { 0 } }, colonna.getInternalArrayCopy());
         }
 
         [Fact]
