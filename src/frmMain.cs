@@ -324,11 +324,7 @@ namespace AutoLab
                         if (s <= 0 || s > 10) {
                             if (MessageBox.Show("Oltre i 10 serventi si suppongono serventi infiniti. Continuare?",
                                 "Aggiunta nuova macchina", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.No)
-                            {
-                                modifingMacchinaSel = false;
-                                lockDisplay = false;
                                 return;
-                            }
                             m.S = int.Parse(txtSetS.Text);
                         }
                         else
