@@ -135,18 +135,18 @@ namespace AutoLab
                 double l, u;
                 int s;
                 Macchina m;
-                foreach (XmlElement mranexml in macchinexml)
+                foreach (XmlElement macchinaxml in macchinexml)
                 {
-                    l = double.Parse(mranexml.GetAttribute("lambda"));
-                    u = double.Parse(mranexml.GetAttribute("mu"));
-                    s = int.Parse(mranexml.GetAttribute("s"));
+                    l = double.Parse(macchinaxml.GetAttribute("lambda"));
+                    u = double.Parse(macchinaxml.GetAttribute("mu"));
+                    s = int.Parse(macchinaxml.GetAttribute("s"));
 
                     m = new MMs(l, u, s);
                     // addMacchina gives a default name. The name stored in the file replaces it on
                     // the next line.
                     rc.addMacchina(m);
 
-                    m.Name = mranexml.InnerText;
+                    m.Name = macchinaxml.InnerText;
                 }
 
                 XmlNodeList linksxml = retexml.SelectNodes("links/link");

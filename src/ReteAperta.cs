@@ -118,9 +118,9 @@ namespace AutoLab
                         matrix[i, j] = -Pij[j, i];
                 }
             }
-            double[] csr = SystemSolver.solve(matrix, vect);
+            double[] soluzione = SystemSolver.solve(matrix, vect);
             for (int j = 0; j < M.Count; j++)
-            	M[j].LambdaEff = csr[j];
+            	M[j].LambdaEff = soluzione[j];
 		}
 		
 		protected void calcolaVisitCount()

@@ -135,11 +135,11 @@ namespace AutoLab
                         matrix[i, j] = -Pij[j, i];
                 }
             }
-            double[] csr = SystemSolver.solve(matrix, vect);
+            double[] soluzione = SystemSolver.solve(matrix, vect);
 
             dontrefresh = true;
             for (int j = 0; j < M.Count; j++)
-            	M[j].VisitCount = csr[j];
+            	M[j].VisitCount = soluzione[j];
             dontrefresh = false;
 		}
 		

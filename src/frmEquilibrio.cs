@@ -60,9 +60,9 @@ namespace AutoLab
         /// </summary>
         public void calcolaEquilibrio(int[] Stato)
         {
-            string strSato = Utils.joinArray(Stato, ", ");
-            txtStato.Text = strSato;
-            grpEquazione.Text = "Equazione di equilibrio per lo stato P(" + strSato + ")";
+            string strStato = Utils.joinArray(Stato, ", ");
+            txtStato.Text = strStato;
+            grpEquazione.Text = "Equazione di equilibrio per lo stato P(" + strStato + ")";
             lblUscita.Text = this.calcolaStringUscita(Stato);
             lblEntrata.Text = this.calcolaStringEntrata(Stato);
 

@@ -164,7 +164,7 @@ namespace AutoLab
         }
         #endregion
 
-        #region TextePrio
+        #region TextBoxes
         private void TextBoxes_KeyPress(object sender, KeyPressEventArgs e)
         {
             if ((!(char.IsDigit(e.KeyChar)) && !(".,".Contains(e.KeyChar)) && !(char.IsControl(e.KeyChar)))

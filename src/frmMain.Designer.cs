@@ -31,7 +31,7 @@ namespace AutoLab
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
             this.tsMenu = new System.Windows.Forms.ToolStrip();
             this.stripTipoRete = new System.Windows.Forms.ToolStripDropDownButton();
-            this.cmdNuovaAperta = new System.Windows.Forms.ToolStripMenuItem();
+            this.cmdNuovaRete = new System.Windows.Forms.ToolStripMenuItem();
             this.cmdConvertiRete = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.cmdLParam = new System.Windows.Forms.ToolStripMenuItem();
@@ -120,7 +120,7 @@ namespace AutoLab
             // 
             this.stripTipoRete.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.stripTipoRete.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.cmdNuovaAperta,
+            this.cmdNuovaRete,
             this.cmdConvertiRete,
             this.toolStripSeparator1,
             this.cmdLParam,
@@ -134,12 +134,12 @@ namespace AutoLab
             this.stripTipoRete.Size = new System.Drawing.Size(78, 22);
             this.stripTipoRete.Text = "Rete aperta";
             // 
-            // cmdNuovaAperta
+            // cmdNuovaRete
             // 
-            this.cmdNuovaAperta.Name = "cmdNuovaAperta";
-            this.cmdNuovaAperta.Size = new System.Drawing.Size(234, 22);
-            this.cmdNuovaAperta.Text = "Nuova rete";
-            this.cmdNuovaAperta.Click += new System.EventHandler(this.cmdNuovaRete_Click);
+            this.cmdNuovaRete.Name = "cmdNuovaRete";
+            this.cmdNuovaRete.Size = new System.Drawing.Size(234, 22);
+            this.cmdNuovaRete.Text = "Nuova rete";
+            this.cmdNuovaRete.Click += new System.EventHandler(this.cmdNuovaRete_Click);
             // 
             // cmdConvertiRete
             // 
@@ -776,7 +776,7 @@ namespace AutoLab
         private System.Windows.Forms.Button cmdRemove;
         private System.Windows.Forms.GroupBox groupBox3;
         private System.Windows.Forms.ToolStripDropDownButton stripTipoRete;
-        private System.Windows.Forms.ToolStripMenuItem cmdNuovaAperta;
+        private System.Windows.Forms.ToolStripMenuItem cmdNuovaRete;
         private System.Windows.Forms.ToolStripMenuItem cmdConvertiRete;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
         private System.Windows.Forms.ToolStripMenuItem cmdPn;

@@ -45,7 +45,7 @@ namespace AutoLab
 			this.cmdReorder.TabIndex = 0;
 			this.cmdReorder.Text = "Applica nuovo ordine";
 			this.cmdReorder.UseVisualStyleBackColor = true;
-			this.cmdReorder.Click += new System.EventHandler(this.button1_Click);
+			this.cmdReorder.Click += new System.EventHandler(this.cmdReorder_Click);
 			// 
 			// FlowPanel
 			// 

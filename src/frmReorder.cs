@@ -43,7 +43,7 @@ namespace AutoLab
 				oggetti.Add(l);
 			}
 		}
-		void button1_Click(object sender, EventArgs e)
+		void cmdReorder_Click(object sender, EventArgs e)
 		{
 			int[] newOrder = new int[rete.NumeroMacchine];
 			int j = 0;
