@@ -30,7 +30,6 @@ namespace AutoLab
         {
             rows = init.GetLength(0);
             cols = init.GetLength(1);
-            matrice = new double[rows, cols];
             // Clone gives this matrix its own storage, so later writes to the caller's array don't
             // reach it.
             matrice = (double [,])init.Clone();

@@ -207,9 +207,8 @@ namespace AutoLab
 		/// </summary>
 		public double getPnm(int k)
 		{
-			double res = ( M[NumeroMacchine-1].getFGordon(k) * tabellaGordon[nchiusa-k, NumeroMacchine-2] )
+			return ( M[NumeroMacchine-1].getFGordon(k) * tabellaGordon[nchiusa-k, NumeroMacchine-2] )
 				/ tabellaGordon[nchiusa, NumeroMacchine-1];
-			return res;
 		}
 		
 		// Parametri calcolati
@@ -218,7 +217,7 @@ namespace AutoLab
 		/// <summary>
 		/// Little's law over the whole network: N = X·W.
 		/// </summary>
-		public double W { get { return (double)this.nchiusa / this.Xr; } }
+		public double W { get { return this.nchiusa / this.Xr; } }
 		public double Wq
 		{
 			get

@@ -24,7 +24,7 @@ namespace AutoLab
 		/// <returns></returns>
 		public static double Pow(double m, int exp)
 		{
-			return Math.Pow(m, (double)exp);
+			return Math.Pow(m, exp);
 		}
 		
 		public static string joinArray(int[] Stato, string Separator)

@@ -75,7 +75,6 @@ namespace AutoLab
         /// </summary>
         private string calcolaStringEntrata(int[] Stato)
         {
-            string str = "";
             List<string> sentrata = new List<string>();
             double[,] pij = this.rete.getPij();
 
@@ -129,8 +128,7 @@ namespace AutoLab
                 }
             }
 
-            str = Utils.joinArray(sentrata, "   +   ");
-            return str;
+            return Utils.joinArray(sentrata, "   +   ");
         }
 
         /// <summary>
@@ -138,7 +136,6 @@ namespace AutoLab
         /// </summary>
         private string calcolaStringUscita(int[] Stato)
         {
-            string str = "";
             List<string> suscita = new List<string>();
             double[,] pij = this.rete.getPij();
 
@@ -163,9 +160,8 @@ namespace AutoLab
                 }
             }
 
-            str = "(" + Utils.joinArray(suscita, "   +   ") + ") · P(" +
+            return "(" + Utils.joinArray(suscita, "   +   ") + ") · P(" +
                 Utils.joinArray(Stato, ", ") + ")";
-            return str;
         }
 
         private int min(int a, int b)

@@ -30,7 +30,7 @@ namespace AutoLab
 				Label l = new Label();
 				l.BackColor = Color.White;
 				l.BorderStyle = BorderStyle.FixedSingle;
-				l.Font = new Font("Arial", 12F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+				l.Font = new Font("Arial", 12F, FontStyle.Bold, GraphicsUnit.Point, 0);
 				l.Location = new Point(50 + 50*i, 50);
 				l.Name = "lblOggetto" + i;
 				l.Size = new Size(40, 40);
