@@ -131,7 +131,7 @@ namespace AutoLab
             int s = int.Parse(txtNewS.Text);
             // A count of zero or less, or more than 10, is accepted after confirmation. The
             // warning says such values are treated as infinite servers.
-            if (s <= 0 || s > 10)
+            if (s <= 0 || s > MMs.SOGLIA_INF_SERV)
             {
                 if (MessageBox.Show("Oltre i 10 serventi si suppongono serventi infiniti. Continuare?",
                     "Aggiunta nuova macchina", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.No)
@@ -321,7 +321,7 @@ namespace AutoLab
                         // The warning is shown only when the server count actually changes. For
                         // example, 12 asks for confirmation, while 12 left as it is asks nothing.
                         // Answering No leaves name, lambda and mu already applied but keeps the old S.
-                        if (s <= 0 || s > 10) {
+                        if (s <= 0 || s > MMs.SOGLIA_INF_SERV) {
                             if (MessageBox.Show("Oltre i 10 serventi si suppongono serventi infiniti. Continuare?",
                                 "Aggiunta nuova macchina", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.No)
                                 return;
